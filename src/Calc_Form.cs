@@ -1,218 +1,342 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace GasMixtureDensityCalcTrial
 {
     public partial class Calc_Form : Form
     {
+        // The component table: molecular weight; critical temperature, deg F; critical pressure, psia; acentric factor.
+        static readonly string[] ComponentNames =
+        {
+            "Methane", "Ethane", "Propane", "Isobutane", "n-Butane", "Isopentane", "n-Pentane", "n-Hexane", "n-Heptane", "n-Octane",
+            "Nitrogen", "Carbon Dioxide", "Hydrogen Sulfide", "Oxygen", "Hydrogen", "Helium", "Water", "Carbon Monoxide", "Argon", "Air"
+        };
+        static readonly double[,] ComponentProperties =
+        {
+            { 16.043, -116.66, 667.0, 0.0115 },
+            { 30.070, 89.91, 706.6, 0.0995 },
+            { 44.097, 206.02, 616.1, 0.1523 },
+            { 58.123, 274.37, 527.9, 0.1770 },
+            { 58.123, 305.55, 550.6, 0.2002 },
+            { 72.150, 369.05, 490.2, 0.2275 },
+            { 72.150, 385.79, 488.8, 0.2515 },
+            { 86.177, 454.01, 438.7, 0.3013 },
+            { 100.204, 512.69, 397.4, 0.3495 },
+            { 114.231, 563.99, 361.1, 0.3996 },
+            { 28.013, -232.51, 492.8, 0.0377 },
+            { 44.010, 87.91, 1070.8, 0.2236 },
+            { 34.082, 212.68, 1300.0, 0.0942 },
+            { 31.999, -181.43, 731.4, 0.0222 },
+            { 2.016, -399.93, 190.4, -0.2160 },
+            { 4.003, -450.31, 33.1, -0.3900 },
+            { 18.015, 705.11, 3198.8, 0.3449 },
+            { 28.010, -220.41, 507.5, 0.0482 },
+            { 39.948, -188.12, 710.4, -0.0022 },
+            { 28.960, -221.17, 549.1, 0.0000 }
+        };
+
         public Calc_Form()
         {
             InitializeComponent();
         }
 
-        private void OutputTab_Click(object sender, EventArgs e)
+        // Row N's controls on Input1 are named after their column: Comp1_CB, MF1_TB, MW1_TB, ... MAF1_TB.
+        private ComboBox Comp(int row)
         {
+            return (ComboBox)InputTab1.Controls["Comp" + row + "_CB"];
         }
 
-        private void Verification_Label_TextChanged(object sender, EventArgs e)
+        private TextBox Box(string column, int row)
         {
+            return (TextBox)InputTab1.Controls[column + row + "_TB"];
         }
 
-        private void MF12_TB_KeyDown(object sender, KeyEventArgs e)
+        private static bool TryRead(TextBox box, out double value)
         {
+            return double.TryParse(box.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
 
-        private void Comp12_CB_SelectedIndexChanged(object sender, EventArgs e)
+        private static string Show(double value, int decimals)
         {
+            return Math.Round(value, decimals).ToString(CultureInfo.InvariantCulture);
         }
 
-        private void Comp12_CB_KeyDown(object sender, KeyEventArgs e)
+        private static void NextOnEnter(KeyEventArgs e, Control next)
         {
+            if (e.KeyCode != Keys.Enter)
+                return;
+            e.SuppressKeyPress = true;
+            next.Focus();
         }
 
-        private void NextSheet_Btn_Click(object sender, EventArgs e)
+        private void Calc_Form_Load(object sender, EventArgs e)
         {
+            for (int row = 1; row <= 12; row++)
+                Comp(row).Items.AddRange(ComponentNames);
         }
 
-        private void Calculate1_Btn_Click(object sender, EventArgs e)
-        {
-        }
+        #region Input1
 
-        private void MF11_TB_KeyDown(object sender, KeyEventArgs e)
+        private void ShowComponent(ComboBox comp, TextBox mw, TextBox tci, TextBox pci, TextBox af)
         {
-        }
-
-        private void Comp11_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp11_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF10_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp10_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp10_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF9_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp9_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp9_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void QtyVF8_TB_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void MF8_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp8_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp8_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF7_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp7_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp7_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF6_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp6_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp6_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF5_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp5_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp5_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF4_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp4_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp4_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF3_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp3_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp3_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF2_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Comp2_CB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void Comp2_CB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void MF1_TB_KeyDown(object sender, KeyEventArgs e)
-        {
+            TextBox[] boxes = { mw, tci, pci, af };
+            for (int k = 0; k < boxes.Length; k++)
+                boxes[k].Text = comp.SelectedIndex < 0 ? "0" : ComponentProperties[comp.SelectedIndex, k].ToString(CultureInfo.InvariantCulture);
         }
 
         private void Comp1_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp1_CB, MW1_TB, TCI1_TB, PCI1_TB, AF1_TB);
         }
 
-        private void Comp1_CB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp2_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp2_CB, MW2_TB, TCI2_TB, PCI2_TB, AF2_TB);
         }
 
-        private void Date_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp3_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp3_CB, MW3_TB, TCI3_TB, PCI3_TB, AF3_TB);
         }
 
-        private void DesignedBy_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp4_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp4_CB, MW4_TB, TCI4_TB, PCI4_TB, AF4_TB);
         }
 
-        private void ProjectNumber_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp5_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp5_CB, MW5_TB, TCI5_TB, PCI5_TB, AF5_TB);
         }
 
-        private void ProjectName_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp6_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp6_CB, MW6_TB, TCI6_TB, PCI6_TB, AF6_TB);
         }
 
-        private void RefNo_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Comp7_CB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ShowComponent(Comp7_CB, MW7_TB, TCI7_TB, PCI7_TB, AF7_TB);
+        }
+
+        private void Comp8_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowComponent(Comp8_CB, MW8_TB, TCI8_TB, PCI8_TB, AF8_TB);
+        }
+
+        private void Comp9_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowComponent(Comp9_CB, MW9_TB, TCI9_TB, PCI9_TB, AF9_TB);
+        }
+
+        private void Comp10_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowComponent(Comp10_CB, MW10_TB, TCI10_TB, PCI10_TB, AF10_TB);
+        }
+
+        private void Comp11_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowComponent(Comp11_CB, MW11_TB, TCI11_TB, PCI11_TB, AF11_TB);
+        }
+
+        private void Comp12_CB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowComponent(Comp12_CB, MW12_TB, TCI12_TB, PCI12_TB, AF12_TB);
+        }
+
+        // Each row's shares yi * MW, yi * Tci, yi * Pci and yi * Omega, and their sums by Kay's rule in the Total row.
+        private void Calculate1_Btn_Click(object sender, EventArgs e)
+        {
+            double[] yi = new double[13];
+            for (int row = 1; row <= 12; row++)
+            {
+                if (Comp(row).SelectedIndex >= 0 && !TryRead(Box("MF", row), out yi[row]))
+                {
+                    Verify1_TB.Text = "The mole fraction of row " + row + " is not a number.";
+                    return;
+                }
+            }
+            string[] shareColumns = { "MMW", "TPC", "PPC", "MAF" };
+            double[] totals = new double[5];
+            for (int row = 1; row <= 12; row++)
+            {
+                int component = Comp(row).SelectedIndex;
+                if (component < 0)
+                    continue;
+                totals[0] += yi[row];
+                for (int k = 0; k < shareColumns.Length; k++)
+                {
+                    double share = yi[row] * ComponentProperties[component, k];
+                    Box(shareColumns[k], row).Text = Show(share, 4);
+                    totals[k + 1] += share;
+                }
+            }
+            TextBox[] totalBoxes = { MF_Total_TB, MW_mix_TB, TPC_mix_TB, PPC_mix_TB, MAF_mix_TB };
+            for (int k = 0; k < totalBoxes.Length; k++)
+                totalBoxes[k].Text = Show(totals[k], 4);
+            Verify1_TB.Text = Math.Abs(totals[0] - 1) <= 0.001
+                ? "The mole fractions sum to 1: the mixture is ready for Input2."
+                : "The mole fractions sum to " + Show(totals[0], 4) + "; they must sum to 1.";
         }
 
         private void Client_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, RefNo_TB);
         }
 
-        private void InputTab_Click(object sender, EventArgs e)
+        private void RefNo_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, ProjectName_TB);
         }
 
-        private void Z_in_TB_KeyDown(object sender, KeyEventArgs e)
+        private void ProjectName_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, ProjectNumber_TB);
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void ProjectNumber_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, DesignedBy_TB);
         }
 
-        private void label38_Click(object sender, EventArgs e)
+        private void DesignedBy_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Date_TB);
+        }
+
+        private void Date_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp1_CB);
+        }
+
+        private void Comp1_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF1_TB);
+        }
+
+        private void MF1_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp2_CB);
+        }
+
+        private void Comp2_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF2_TB);
+        }
+
+        private void MF2_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp3_CB);
+        }
+
+        private void Comp3_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF3_TB);
+        }
+
+        private void MF3_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp4_CB);
+        }
+
+        private void Comp4_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF4_TB);
+        }
+
+        private void MF4_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp5_CB);
+        }
+
+        private void Comp5_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF5_TB);
+        }
+
+        private void MF5_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp6_CB);
+        }
+
+        private void Comp6_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF6_TB);
+        }
+
+        private void MF6_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp7_CB);
+        }
+
+        private void Comp7_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF7_TB);
+        }
+
+        private void MF7_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp8_CB);
+        }
+
+        private void Comp8_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF8_TB);
+        }
+
+        private void MF8_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp9_CB);
+        }
+
+        private void Comp9_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF9_TB);
+        }
+
+        private void MF9_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp10_CB);
+        }
+
+        private void Comp10_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF10_TB);
+        }
+
+        private void MF10_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp11_CB);
+        }
+
+        private void Comp11_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF11_TB);
+        }
+
+        private void MF11_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Comp12_CB);
+        }
+
+        private void Comp12_CB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, MF12_TB);
+        }
+
+        private void MF12_TB_KeyDown(object sender, KeyEventArgs e)
+        {
+            NextOnEnter(e, Calculate1_Btn);
+        }
+
+        #endregion
+
+        #region Input2
+
+        private void NextSheet_Btn_Click(object sender, EventArgs e)
         {
         }
 
@@ -220,11 +344,7 @@ namespace GasMixtureDensityCalcTrial
         {
         }
 
-        private void Vstd_TB_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void Q_TB_TextChanged(object sender, EventArgs e)
+        private void P_TB_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
@@ -232,21 +352,17 @@ namespace GasMixtureDensityCalcTrial
         {
         }
 
-        private void rho_TB_TextChanged(object sender, EventArgs e)
+        private void Vstd_TB_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
-        private void P_TB_KeyDown(object sender, KeyEventArgs e)
+        private void Z_in_TB_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
-        private void label11_Click(object sender, EventArgs e)
-        {
-        }
+        #endregion
 
-        private void Version_rtb_TextChanged(object sender, EventArgs e)
-        {
-        }
+        #region File menu
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -260,7 +376,19 @@ namespace GasMixtureDensityCalcTrial
         {
         }
 
+        private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region Print Report
+
+        private void Print_Button_Click(object sender, EventArgs e)
         {
         }
 
@@ -268,11 +396,55 @@ namespace GasMixtureDensityCalcTrial
         {
         }
 
-        private void printPreviewDialog1_Load(object sender, EventArgs e)
+        private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
         }
 
-        private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
+        #endregion
+
+        #region Handlers the designer wired to no job
+
+        private void OutputTab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void InputTab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label38_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Q_TB_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rho_TB_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void QtyVF8_TB_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Verification_Label_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Version_rtb_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void printPreviewDialog1_Load(object sender, EventArgs e)
         {
         }
 
@@ -280,16 +452,6 @@ namespace GasMixtureDensityCalcTrial
         {
         }
 
-        private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
-        {
-        }
-
-        private void Print_Button_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void Calc_Form_Load(object sender, EventArgs e)
-        {
-        }
+        #endregion
     }
 }

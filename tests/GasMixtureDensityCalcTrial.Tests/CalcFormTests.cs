@@ -21,6 +21,19 @@ namespace GasMixtureDensityCalcTrial.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        // Picks a component in Input1's row and types its mole fraction.
+        static void Pick(Form form, int row, string component, string moleFraction)
+        {
+            var comp = Get<ComboBox>(form, "Comp" + row + "_CB");
+            comp.SelectedIndex = comp.Items.IndexOf(component);
+            Get<TextBox>(form, "MF" + row + "_TB").Text = moleFraction;
+        }
+
+        static string Text(Form form, string name)
+        {
+            return Get<Control>(form, name).Text;
+        }
+
         [Fact]
         public void StartsWithTabsHelpAboutTextsAndFixedPressure()
         {
@@ -34,6 +47,56 @@ namespace GasMixtureDensityCalcTrial.Tests
                 var p = Get<TextBox>(form, "P_TB");
                 Assert.Equal("100", p.Text);
                 Assert.True(p.ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void Calculate1GivesRowsAndMixtureByKaysRule()
+        {
+            using (var form = NewForm())
+            {
+                Pick(form, 1, "Methane", "0.9");
+                Pick(form, 3, "Ethane", "0.1");
+                Assert.Equal("30.07", Text(form, "MW3_TB"));
+                Assert.Equal("89.91", Text(form, "TCI3_TB"));
+                Get<Button>(form, "Calculate1_Btn").PerformClick();
+                Assert.Equal("14.4387", Text(form, "MMW1_TB"));
+                Assert.Equal("-104.994", Text(form, "TPC1_TB"));
+                Assert.Equal("70.66", Text(form, "PPC3_TB"));
+                Assert.Equal("0", Text(form, "MMW2_TB"));
+                Assert.Equal("1", Text(form, "MF_Total_TB"));
+                Assert.Equal("17.4457", Text(form, "MW_mix_TB"));
+                Assert.Equal("-96.003", Text(form, "TPC_mix_TB"));
+                Assert.Equal("670.96", Text(form, "PPC_mix_TB"));
+                Assert.Equal("0.0203", Text(form, "MAF_mix_TB"));
+                Assert.Contains("ready for Input2", Text(form, "Verify1_TB"));
+            }
+        }
+
+        [Fact]
+        public void Calculate1TellsWhenMoleFractionsDoNotSumToOne()
+        {
+            using (var form = NewForm())
+            {
+                Pick(form, 1, "Methane", "0.9");
+                Pick(form, 2, "Nitrogen", "0.05");
+                Get<Button>(form, "Calculate1_Btn").PerformClick();
+                Assert.Equal("0.95", Text(form, "MF_Total_TB"));
+                Assert.Contains("sum to 0.95", Text(form, "Verify1_TB"));
+            }
+        }
+
+        [Fact]
+        public void Calculate1StopsOnAMoleFractionThatIsNotANumber()
+        {
+            using (var form = NewForm())
+            {
+                Pick(form, 1, "Methane", "0.9");
+                Pick(form, 2, "Ethane", "x");
+                Get<Button>(form, "Calculate1_Btn").PerformClick();
+                Assert.Contains("row 2 is not a number", Text(form, "Verify1_TB"));
+                Assert.Equal("0", Text(form, "MMW1_TB"));
+                Assert.Equal("0", Text(form, "MW_mix_TB"));
             }
         }
     }
