@@ -338,26 +338,83 @@ namespace GasMixtureDensityCalcTrial
 
         private void NextSheet_Btn_Click(object sender, EventArgs e)
         {
+            tabControl1.SelectedTab = InputTab2;
         }
 
+        // Z from the Peng-Robinson equation of state, solved by Newton-Raphson from Z_in; then density, mass and actual volume flow.
         private void Calculate2_btn_Click(object sender, EventArgs e)
         {
+            foreach (TextBox result in new[] { Z_TB, m_TB, Vact_TB, rho_TB })
+                result.Text = "";
+            string[] inputNames = { "Pressure P", "Temperature T", "Standard Volume Vstd", "Assumed initial Z_in" };
+            TextBox[] inputs = { P_TB, T_TB, Vstd_TB, Z_in_TB };
+            double[] values = new double[inputs.Length];
+            for (int k = 0; k < inputs.Length; k++)
+            {
+                if (!TryRead(inputs[k], out values[k]))
+                {
+                    Verify2_TB.Text = inputNames[k] + (inputs[k].Text.Trim() == "" ? " is empty." : " is not a number.");
+                    return;
+                }
+            }
+            double P = values[0], T = values[1], Vstd = values[2], Z = values[3];
+            double MW, Tpc, Ppc, w;
+            if (!TryRead(MW_mix_TB, out MW) || !TryRead(TPC_mix_TB, out Tpc) || !TryRead(PPC_mix_TB, out Ppc) || !TryRead(MAF_mix_TB, out w)
+                || Ppc == 0 || MW == 0)
+            {
+                Verify2_TB.Text = "The mixture on Input1 has not been calculated yet: press Calculate1 first.";
+                return;
+            }
+
+            double Tr = (T + 459.67) / (Tpc + 459.67);
+            double Pr = P / Ppc;
+            double k1 = 0.37464 + 1.54226 * w - 0.26992 * w * w;
+            double alpha = Math.Pow(1 + k1 * (1 - Math.Sqrt(Tr)), 2);
+            double A = 0.45724 * alpha * Pr / (Tr * Tr);
+            double B = 0.07780 * Pr / Tr;
+            double c2 = -(1 - B), c1 = A - 3 * B * B - 2 * B, c0 = -(A * B - B * B - B * B * B);
+            int iterations = 0;
+            bool converged = false;
+            while (!converged && iterations < 100)
+            {
+                double step = (((Z + c2) * Z + c1) * Z + c0) / ((3 * Z + 2 * c2) * Z + c1);
+                Z -= step;
+                iterations++;
+                converged = Math.Abs(step) < 1e-6;
+            }
+            if (!converged)
+            {
+                Verify2_TB.Text = "Z did not converge in 100 iterations: try another Z_in.";
+                return;
+            }
+
+            double rho = P * MW / (Z * 10.7316 * (T + 459.67));
+            double m = Vstd * 1e6 / 379.49 * MW / 24;
+            Z_TB.Text = Show(Z, 4);
+            rho_TB.Text = Show(rho, 4);
+            m_TB.Text = Show(m, 2);
+            Vact_TB.Text = Show(m / (3600 * rho), 4);
+            Verify2_TB.Text = "Z converged in " + iterations + " iterations.";
         }
 
         private void P_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, T_TB);
         }
 
         private void T_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, Vstd_TB);
         }
 
         private void Vstd_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, Z_in_TB);
         }
 
         private void Z_in_TB_KeyDown(object sender, KeyEventArgs e)
         {
+            NextOnEnter(e, Calculate2_btn);
         }
 
         #endregion

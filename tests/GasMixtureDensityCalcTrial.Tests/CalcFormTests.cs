@@ -99,5 +99,69 @@ namespace GasMixtureDensityCalcTrial.Tests
                 Assert.Equal("0", Text(form, "MW_mix_TB"));
             }
         }
+
+        // Input1's Calculate1 with the given rows, then Next Sheet and Input2's inputs (P stays as it is).
+        static void Calculate(Form form, string t, string vstd, string zIn)
+        {
+            Get<Button>(form, "Calculate1_Btn").PerformClick();
+            Get<Button>(form, "NextSheet_Btn").PerformClick();
+            Get<TextBox>(form, "T_TB").Text = t;
+            Get<TextBox>(form, "Vstd_TB").Text = vstd;
+            Get<TextBox>(form, "Z_in_TB").Text = zIn;
+            Get<Button>(form, "Calculate2_btn").PerformClick();
+        }
+
+        [Fact]
+        public void Calculate2GivesZDensityAndFlows()
+        {
+            using (var form = NewForm())
+            {
+                Pick(form, 1, "Methane", "0.9");
+                Pick(form, 2, "Ethane", "0.1");
+                Calculate(form, "60", "10", "1");
+                Assert.Same(Get<TabPage>(form, "InputTab2"), Get<TabControl>(form, "tabControl1").SelectedTab);
+                Assert.Equal("0.9799", Text(form, "Z_TB"));
+                Assert.Equal("0.3192", Text(form, "rho_TB"));
+                Assert.Equal("19154.76", Text(form, "m_TB"));
+                Assert.Equal("16.6679", Text(form, "Vact_TB"));
+                Assert.Contains("converged in", Text(form, "Verify2_TB"));
+                Assert.Equal("100", Text(form, "P_TB"));
+            }
+        }
+
+        [Fact]
+        public void Calculate2NeedsCalculate1First()
+        {
+            using (var form = NewForm())
+            {
+                Get<Button>(form, "NextSheet_Btn").PerformClick();
+                Get<TextBox>(form, "T_TB").Text = "60";
+                Get<TextBox>(form, "Vstd_TB").Text = "10";
+                Get<TextBox>(form, "Z_in_TB").Text = "1";
+                Get<Button>(form, "Calculate2_btn").PerformClick();
+                Assert.Contains("press Calculate1 first", Text(form, "Verify2_TB"));
+                Assert.Equal("", Text(form, "Z_TB"));
+            }
+        }
+
+        [Fact]
+        public void Calculate2NamesAnEmptyOrNonNumericInputAndLeavesResultsEmpty()
+        {
+            using (var form = NewForm())
+            {
+                Pick(form, 1, "Methane", "1");
+                Calculate(form, "60", "10", "1");
+                Assert.Equal("0.9832", Text(form, "Z_TB"));
+                Get<TextBox>(form, "Vstd_TB").Text = "";
+                Get<Button>(form, "Calculate2_btn").PerformClick();
+                Assert.Equal("Standard Volume Vstd is empty.", Text(form, "Verify2_TB"));
+                Assert.Equal("", Text(form, "Z_TB"));
+                Assert.Equal("", Text(form, "rho_TB"));
+                Get<TextBox>(form, "Vstd_TB").Text = "10";
+                Get<TextBox>(form, "T_TB").Text = "hot";
+                Get<Button>(form, "Calculate2_btn").PerformClick();
+                Assert.Equal("Temperature T is not a number.", Text(form, "Verify2_TB"));
+            }
+        }
     }
 }
