@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 
 namespace GasMixtureDensityCalcTrial
@@ -52,6 +54,16 @@ namespace GasMixtureDensityCalcTrial
         private TextBox Box(string column, int row)
         {
             return (TextBox)InputTab1.Controls[column + row + "_TB"];
+        }
+
+        private TextBox[] ProjectFields
+        {
+            get { return new[] { Client_TB, RefNo_TB, ProjectName_TB, ProjectNumber_TB, DesignedBy_TB, Date_TB }; }
+        }
+
+        private TextBox[] TotalBoxes
+        {
+            get { return new[] { MF_Total_TB, MW_mix_TB, TPC_mix_TB, PPC_mix_TB, MAF_mix_TB }; }
         }
 
         private static bool TryRead(TextBox box, out double value)
@@ -174,9 +186,8 @@ namespace GasMixtureDensityCalcTrial
                     totals[k + 1] += share;
                 }
             }
-            TextBox[] totalBoxes = { MF_Total_TB, MW_mix_TB, TPC_mix_TB, PPC_mix_TB, MAF_mix_TB };
-            for (int k = 0; k < totalBoxes.Length; k++)
-                totalBoxes[k].Text = Show(totals[k], 4);
+            for (int k = 0; k < totals.Length; k++)
+                TotalBoxes[k].Text = Show(totals[k], 4);
             Verify1_TB.Text = Math.Abs(totals[0] - 1) <= 0.001
                 ? "The mole fractions sum to 1: the mixture is ready for Input2."
                 : "The mole fractions sum to " + Show(totals[0], 4) + "; they must sum to 1.";
@@ -423,22 +434,82 @@ namespace GasMixtureDensityCalcTrial
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            foreach (TextBox box in ProjectFields)
+                box.Text = "";
+            string[] rowColumns = { "MF", "MW", "MMW", "TCI", "TPC", "PCI", "PPC", "AF", "MAF" };
+            for (int row = 1; row <= 12; row++)
+            {
+                Comp(row).SelectedIndex = -1;
+                foreach (string column in rowColumns)
+                    Box(column, row).Text = "0";
+            }
+            foreach (TextBox total in TotalBoxes)
+                total.Text = "0";
+            foreach (TextBox box in new[] { Verify1_TB, T_TB, Vstd_TB, Z_in_TB, Z_TB, m_TB, Vact_TB, rho_TB, Verify2_TB })
+                box.Text = "";
+            tabControl1.SelectedTab = InputTab1;
         }
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && !OpenJob(openFileDialog1.FileName))
+                MessageBox.Show(openFileDialog1.FileName + " is not a job file of this program; nothing was opened.", "Open");
+        }
+
+        // Reads a job file that Save wrote, then recalculates both sheets; false, with nothing changed, for a file that is not such a job.
+        private bool OpenJob(string fileName)
+        {
+            string[] lines = File.ReadAllLines(fileName);
+            if (lines.Length < 33)
+                return false;
+            int[] components = new int[13];
+            for (int row = 1; row <= 12; row++)
+            {
+                string name = lines[4 + 2 * row];
+                components[row] = Array.IndexOf(ComponentNames, name);
+                if (name != "" && components[row] < 0)
+                    return false;
+            }
+            newToolStripMenuItem_Click(this, EventArgs.Empty);
+            for (int k = 0; k < ProjectFields.Length; k++)
+                ProjectFields[k].Text = lines[k];
+            for (int row = 1; row <= 12; row++)
+            {
+                Comp(row).SelectedIndex = components[row];
+                Box("MF", row).Text = lines[5 + 2 * row];
+            }
+            T_TB.Text = lines[30];
+            Vstd_TB.Text = lines[31];
+            Z_in_TB.Text = lines[32];
+            Calculate1_Btn_Click(this, EventArgs.Empty);
+            Calculate2_btn_Click(this, EventArgs.Empty);
+            return true;
         }
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            saveFileDialog1.ShowDialog();
         }
 
+        // The job file, one value a line: the project fields; each row's component (empty for none) and mole fraction; T, Vstd and Z_in.
+        // P is not saved: the trial version fixes it.
         private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
+            var lines = new List<string>();
+            foreach (TextBox field in ProjectFields)
+                lines.Add(field.Text);
+            for (int row = 1; row <= 12; row++)
+            {
+                lines.Add(Comp(row).SelectedIndex < 0 ? "" : ComponentNames[Comp(row).SelectedIndex]);
+                lines.Add(Box("MF", row).Text);
+            }
+            lines.AddRange(new[] { T_TB.Text, Vstd_TB.Text, Z_in_TB.Text });
+            File.WriteAllLines(saveFileDialog1.FileName, lines);
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Close();
         }
 
         #endregion

@@ -1,3 +1,6 @@
+using System;
+using System.ComponentModel;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -161,6 +164,99 @@ namespace GasMixtureDensityCalcTrial.Tests
                 Get<TextBox>(form, "T_TB").Text = "hot";
                 Get<Button>(form, "Calculate2_btn").PerformClick();
                 Assert.Equal("Temperature T is not a number.", Text(form, "Verify2_TB"));
+            }
+        }
+
+        // The dialogs block a test: what lies behind them is called as the dialog would.
+        static object Call(Form form, string method, params object[] args)
+        {
+            return typeof(Calc_Form).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        static void Save(Form form, string fileName)
+        {
+            var dialog = (SaveFileDialog)typeof(Calc_Form).GetField("saveFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            dialog.FileName = fileName;
+            Call(form, "saveFileDialog1_FileOk", dialog, new CancelEventArgs());
+        }
+
+        [Fact]
+        public void SavedJobOpensInAFreshFormWithItsResults()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mwpf");
+            try
+            {
+                using (var form = NewForm())
+                {
+                    Get<TextBox>(form, "Client_TB").Text = "Acme Gas";
+                    Pick(form, 1, "Methane", "0.9");
+                    Pick(form, 3, "Ethane", "0.1");
+                    Calculate(form, "60", "10", "1");
+                    Save(form, file);
+                }
+                using (var form = NewForm())
+                {
+                    Assert.True((bool)Call(form, "OpenJob", file));
+                    Assert.Equal("Acme Gas", Text(form, "Client_TB"));
+                    Assert.Equal("Ethane", Text(form, "Comp3_CB"));
+                    Assert.Equal("0.1", Text(form, "MF3_TB"));
+                    Assert.Equal(-1, Get<ComboBox>(form, "Comp2_CB").SelectedIndex);
+                    Assert.Equal("17.4457", Text(form, "MW_mix_TB"));
+                    Assert.Equal("60", Text(form, "T_TB"));
+                    Assert.Equal("0.9799", Text(form, "Z_TB"));
+                    Assert.Equal("16.6679", Text(form, "Vact_TB"));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void OpenRefusesAFileThatIsNotAJobAndChangesNothing()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                using (var form = NewForm())
+                {
+                    Pick(form, 1, "Methane", "1");
+                    File.WriteAllText(file, "not a job\n");
+                    Assert.False((bool)Call(form, "OpenJob", file));
+                    string[] lines = new string[33];
+                    for (int k = 0; k < lines.Length; k++)
+                        lines[k] = "";
+                    lines[6] = "Unobtainium";
+                    File.WriteAllLines(file, lines);
+                    Assert.False((bool)Call(form, "OpenJob", file));
+                    Assert.Equal("Methane", Text(form, "Comp1_CB"));
+                    Assert.Equal("1", Text(form, "MF1_TB"));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void NewSetsBothSheetsBackToTheStart()
+        {
+            using (var form = NewForm())
+            {
+                Get<TextBox>(form, "Client_TB").Text = "Acme Gas";
+                Pick(form, 1, "Methane", "1");
+                Calculate(form, "60", "10", "1");
+                ((ToolStripMenuItem)Get<MenuStrip>(form, "menuStrip1").Items[0]).DropDownItems["newToolStripMenuItem"].PerformClick();
+                Assert.Same(Get<TabPage>(form, "InputTab1"), Get<TabControl>(form, "tabControl1").SelectedTab);
+                Assert.Equal("", Text(form, "Client_TB"));
+                Assert.Equal(-1, Get<ComboBox>(form, "Comp1_CB").SelectedIndex);
+                foreach (string box in new[] { "MF1_TB", "MW1_TB", "MMW1_TB", "AF1_TB", "MAF1_TB", "MF_Total_TB", "MW_mix_TB" })
+                    Assert.Equal("0", Text(form, box));
+                foreach (string box in new[] { "T_TB", "Z_in_TB", "Z_TB", "rho_TB", "Verify1_TB", "Verify2_TB" })
+                    Assert.Equal("", Text(form, box));
+                Assert.Equal("100", Text(form, "P_TB"));
             }
         }
     }
