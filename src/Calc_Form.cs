@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GasMixtureDensityCalcTrial
@@ -40,9 +42,27 @@ namespace GasMixtureDensityCalcTrial
             { 28.960, -221.17, 549.1, 0.0000 }
         };
 
+        // Input1's row columns, as the sheet shows them from left to right after the component.
+        static readonly string[] RowColumns = { "MF", "MW", "MMW", "TCI", "TPC", "PCI", "PPC", "AF", "MAF" };
+
         public Calc_Form()
         {
             InitializeComponent();
+            // Mono's print preview gives its toolbar's Print button (the first) no action, and leaves its document on the preview's
+            // print controller: there the button prints the previewed page to the printer.
+            foreach (PrintPreviewDialog preview in new[] { printPreviewDialog1, printPreviewDialog2 })
+            {
+                ToolBar toolBar = preview.Controls.OfType<ToolBar>().FirstOrDefault();
+                if (toolBar == null)
+                    continue;
+                toolBar.ButtonClick += (s, e) =>
+                {
+                    if (e.Button != toolBar.Buttons[0])
+                        return;
+                    preview.Document.PrintController = new StandardPrintController();
+                    preview.Document.Print();
+                };
+            }
         }
 
         // Row N's controls on Input1 are named after their column: Comp1_CB, MF1_TB, MW1_TB, ... MAF1_TB.
@@ -436,11 +456,10 @@ namespace GasMixtureDensityCalcTrial
         {
             foreach (TextBox box in ProjectFields)
                 box.Text = "";
-            string[] rowColumns = { "MF", "MW", "MMW", "TCI", "TPC", "PCI", "PPC", "AF", "MAF" };
             for (int row = 1; row <= 12; row++)
             {
                 Comp(row).SelectedIndex = -1;
-                foreach (string column in rowColumns)
+                foreach (string column in RowColumns)
                     Box(column, row).Text = "0";
             }
             foreach (TextBox total in TotalBoxes)
@@ -518,14 +537,87 @@ namespace GasMixtureDensityCalcTrial
 
         private void Print_Button_Click(object sender, EventArgs e)
         {
+            printPreviewDialog1.Document = printDocument1;
+            printPreviewDialog1.ShowDialog();
+            printPreviewDialog2.Document = printDocument2;
+            printPreviewDialog2.ShowDialog();
         }
 
+        // The title and the project fields, at the top of both pages; returns where the next line starts. The page is laid out
+        // in points: Mono's printer places text at point positions whatever the page unit.
+        private float PrintHeader(PrintPageEventArgs e, Font font, Font bold, out RectangleF page)
+        {
+            Graphics g = e.Graphics;
+            g.PageUnit = GraphicsUnit.Point;
+            Rectangle margins = e.MarginBounds;
+            page = new RectangleF(margins.X * 0.72f, margins.Y * 0.72f, margins.Width * 0.72f, margins.Height * 0.72f);
+            float line = font.GetHeight(g);
+            g.DrawString(PPDC_Label.Text, bold, Brushes.Black, page.Left, page.Top);
+            g.DrawString(label8.Text, bold, Brushes.Black, page.Left + page.Width / 2, page.Top);
+            float y = page.Top + 2 * line;
+            Label[] labels = { Client_Label, RefNo_Label, ProjectName_Label, ProjectNumber_Label, DesignedBy_Label, Date_Label };
+            for (int k = 0; k < labels.Length; k++, y += line)
+            {
+                g.DrawString(labels[k].Text, font, Brushes.Black, page.Left, y);
+                g.DrawString(ProjectFields[k].Text, font, Brushes.Black, page.Left + page.Width / 4, y);
+            }
+            return y + line;
+        }
+
+        // The Input1 page: the component table with the sheet's headings, the rows that have a component, the Total row and Verification1.
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
+            using (var font = new Font("Arial", 6.5f))
+            using (var bold = new Font("Arial", 10, FontStyle.Bold))
+            {
+                RectangleF page;
+                float y = PrintHeader(e, font, bold, out page);
+                Graphics g = e.Graphics;
+                float line = font.GetHeight(g);
+                float first = page.Width * 0.15f, width = (page.Width - first) / RowColumns.Length;
+                Label[] headings = { yi_Label, MW_Label, MW_mix_Label, TCI_Label, TPC_Label, PCI_Label, PPC_Label, AF_Label, MAF_Label };
+                g.DrawString(Component_Label.Text, font, Brushes.Black, page.Left, y);
+                for (int k = 0; k < headings.Length; k++)
+                    g.DrawString(headings[k].Text.Replace("\r", ""), font, Brushes.Black, page.Left + first + k * width, y);
+                y += 7 * line;
+                for (int row = 1; row <= 12; row++)
+                {
+                    if (Comp(row).SelectedIndex < 0)
+                        continue;
+                    g.DrawString(Comp(row).Text, font, Brushes.Black, page.Left, y);
+                    for (int k = 0; k < RowColumns.Length; k++)
+                        g.DrawString(Box(RowColumns[k], row).Text, font, Brushes.Black, page.Left + first + k * width, y);
+                    y += line;
+                }
+                g.DrawString(Total_Label.Text, font, Brushes.Black, page.Left, y);
+                for (int k = 0; k < TotalBoxes.Length; k++)
+                    g.DrawString(TotalBoxes[k].Text, font, Brushes.Black, page.Left + first + 2 * k * width, y);
+                y += 2 * line;
+                g.DrawString(Verify1_Label.Text + ": " + Verify1_TB.Text, font, Brushes.Black, page.Left, y);
+            }
         }
 
+        // The Input2 page: each label with its value and unit.
         private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
+            using (var font = new Font("Arial", 9))
+            using (var bold = new Font("Arial", 10, FontStyle.Bold))
+            {
+                RectangleF page;
+                float y = PrintHeader(e, font, bold, out page);
+                Graphics g = e.Graphics;
+                float line = 1.5f * font.GetHeight(g);
+                Label[] labels = { P_Label, T_Label, Vstd_Label, Z_in_Label, Z_Label, m_Label, Vact_Label, rho_Label, Verify2_Label };
+                TextBox[] values = { P_TB, T_TB, Vstd_TB, Z_in_TB, Z_TB, m_TB, Vact_TB, rho_TB, Verify2_TB };
+                Label[] units = { psia_Label, degF_Label, mmscfd_Label, null, null, lbperhour_Label, ft3permin_Label, lbperft3_Label, null };
+                for (int k = 0; k < labels.Length; k++, y += line)
+                {
+                    g.DrawString(labels[k].Text, font, Brushes.Black, page.Left, y);
+                    g.DrawString(values[k].Text, font, Brushes.Black, page.Left + page.Width * 0.45f, y);
+                    if (units[k] != null)
+                        g.DrawString(units[k].Text, font, Brushes.Black, page.Left + page.Width * 0.75f, y);
+                }
+            }
         }
 
         #endregion

@@ -1,6 +1,10 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -257,6 +261,46 @@ namespace GasMixtureDensityCalcTrial.Tests
                 foreach (string box in new[] { "T_TB", "Z_in_TB", "Z_TB", "rho_TB", "Verify1_TB", "Verify2_TB" })
                     Assert.Equal("", Text(form, box));
                 Assert.Equal("100", Text(form, "P_TB"));
+            }
+        }
+
+        // Prints one of the form's documents to the default printer, the cups-pdf queue that .ci/run sets up, and reads back the PDF's text.
+        static string PrintToPdf(Form form, string document)
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            var before = Directory.GetFiles(folder, "*.pdf");
+            ((PrintDocument)typeof(Calc_Form).GetField(document, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Print();
+            for (int tries = 0; tries < 120; tries++, Thread.Sleep(500))
+            {
+                string pdf = Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault();
+                if (pdf == null)
+                    continue;
+                var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = pdftotext.StandardOutput.ReadToEnd();
+                pdftotext.WaitForExit();
+                if (pdftotext.ExitCode == 0 && text.Trim() != "")
+                    return text;
+            }
+            throw new TimeoutException("no PDF from the printer in " + folder);
+        }
+
+        [Fact]
+        public void PrintReportPutsBothSheetsOnThePrinter()
+        {
+            using (var form = NewForm())
+            {
+                Get<TextBox>(form, "Client_TB").Text = "Acme Gas";
+                Pick(form, 1, "Methane", "0.9");
+                Pick(form, 2, "Ethane", "0.1");
+                Calculate(form, "60", "10", "1");
+                string page1 = PrintToPdf(form, "printDocument1");
+                Assert.Contains("Acme Gas", page1);
+                Assert.Contains("Ethane", page1);
+                Assert.Contains("17.4457", page1);
+                string page2 = PrintToPdf(form, "printDocument2");
+                Assert.Contains("0.9799", page2);
+                Assert.Contains("0.3192", page2);
             }
         }
     }
