@@ -393,7 +393,7 @@ namespace GasMixtureDensityCalcTrial
             if (!TryRead(MW_mix_TB, out MW) || !TryRead(TPC_mix_TB, out Tpc) || !TryRead(PPC_mix_TB, out Ppc) || !TryRead(MAF_mix_TB, out w)
                 || Ppc == 0 || MW == 0)
             {
-                Verify2_TB.Text = "The mixture on Input1 has not been calculated yet: press Calculate1 first.";
+                Verify2_TB.Text = "Input1 is not calculated yet: press Calculate1 first.";
                 return;
             }
 
