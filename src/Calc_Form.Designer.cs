@@ -2637,7 +2637,7 @@ namespace GasMixtureDensityCalcTrial
             this.Name = "Calc_Form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "GasMixtureDensityCalc";
-            this.TransparencyKey = System.Drawing.Color.White;
+            this.TransparencyKey = System.Drawing.Color.Empty;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Calc_Form_Load);
             this.tabControl1.ResumeLayout(false);

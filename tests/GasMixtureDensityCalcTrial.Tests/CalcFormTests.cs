@@ -54,6 +54,8 @@ namespace GasMixtureDensityCalcTrial.Tests
                 var p = Get<TextBox>(form, "P_TB");
                 Assert.Equal("100", p.Text);
                 Assert.True(p.ReadOnly);
+                // The input boxes' background must not be the form's transparency key, or they turn see-through.
+                Assert.NotEqual(Get<TextBox>(form, "Client_TB").BackColor.ToArgb(), form.TransparencyKey.ToArgb());
             }
         }
 
