@@ -10,7 +10,7 @@ namespace GasMixtureDensityCalcTrial
 {
     public partial class Calc_Form : Form
 	{
-		#region Calc_Form 1
+		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Calc_Form));
