@@ -417,7 +417,7 @@ namespace GasMixtureDensityCalcTrial
             this.InputTab1.Size = new System.Drawing.Size(1240, 805);
             this.InputTab1.TabIndex = 1;
             this.InputTab1.Text = "   Input1   ";
-            this.InputTab1.Click += new System.EventHandler(this.OutputTab_Click);
+            this.InputTab1.Click += new System.EventHandler(this.InputTab1_Click);
             // 
             // Verify1_TB
             // 
@@ -437,7 +437,7 @@ namespace GasMixtureDensityCalcTrial
             this.Verify1_Label.Size = new System.Drawing.Size(253, 26);
             this.Verify1_Label.TabIndex = 264;
             this.Verify1_Label.Text = "Verification1";
-            this.Verify1_Label.TextChanged += new System.EventHandler(this.Verification_Label_TextChanged);
+            this.Verify1_Label.TextChanged += new System.EventHandler(this.Verify1_Label_TextChanged);
             // 
             // MAF_mix_TB
             // 
@@ -1502,7 +1502,7 @@ namespace GasMixtureDensityCalcTrial
             this.MF8_TB.Size = new System.Drawing.Size(76, 26);
             this.MF8_TB.TabIndex = 157;
             this.MF8_TB.Text = "0";
-            this.MF8_TB.TextChanged += new System.EventHandler(this.QtyVF8_TB_TextChanged);
+            this.MF8_TB.TextChanged += new System.EventHandler(this.MF8_TB_TextChanged);
             this.MF8_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MF8_TB_KeyDown);
             // 
             // Comp8_CB
@@ -2034,7 +2034,7 @@ namespace GasMixtureDensityCalcTrial
             this.InputTab2.Size = new System.Drawing.Size(1240, 805);
             this.InputTab2.TabIndex = 0;
             this.InputTab2.Text = "     Input2    ";
-            this.InputTab2.Click += new System.EventHandler(this.InputTab_Click);
+            this.InputTab2.Click += new System.EventHandler(this.InputTab2_Click);
             // 
             // Z_in_TB
             // 
@@ -2125,7 +2125,7 @@ namespace GasMixtureDensityCalcTrial
             this.Vact_TB.ReadOnly = true;
             this.Vact_TB.Size = new System.Drawing.Size(250, 26);
             this.Vact_TB.TabIndex = 185;
-            this.Vact_TB.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.Vact_TB.TextChanged += new System.EventHandler(this.Vact_TB_TextChanged);
             // 
             // Vact_Label
             // 
@@ -2137,7 +2137,7 @@ namespace GasMixtureDensityCalcTrial
             this.Vact_Label.Size = new System.Drawing.Size(267, 20);
             this.Vact_Label.TabIndex = 184;
             this.Vact_Label.Text = "Actual volumetric flow rate, Vact";
-            this.Vact_Label.Click += new System.EventHandler(this.label38_Click);
+            this.Vact_Label.Click += new System.EventHandler(this.Vact_Label_Click);
             // 
             // m_TB
             // 
@@ -2242,7 +2242,7 @@ namespace GasMixtureDensityCalcTrial
             this.T_TB.Name = "T_TB";
             this.T_TB.Size = new System.Drawing.Size(250, 26);
             this.T_TB.TabIndex = 92;
-            this.T_TB.TextChanged += new System.EventHandler(this.Q_TB_TextChanged);
+            this.T_TB.TextChanged += new System.EventHandler(this.T_TB_TextChanged);
             this.T_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.T_TB_KeyDown);
             // 
             // P_TB
@@ -2253,7 +2253,7 @@ namespace GasMixtureDensityCalcTrial
             this.P_TB.Size = new System.Drawing.Size(250, 26);
             this.P_TB.TabIndex = 91;
             this.P_TB.Text = "100";
-            this.P_TB.TextChanged += new System.EventHandler(this.rho_TB_TextChanged);
+            this.P_TB.TextChanged += new System.EventHandler(this.P_TB_TextChanged);
             this.P_TB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.P_TB_KeyDown);
             // 
             // mmscfd_Label
@@ -2300,7 +2300,7 @@ namespace GasMixtureDensityCalcTrial
             this.degF_Label.Size = new System.Drawing.Size(60, 20);
             this.degF_Label.TabIndex = 9;
             this.degF_Label.Text = "deg. F";
-            this.degF_Label.Click += new System.EventHandler(this.label11_Click);
+            this.degF_Label.Click += new System.EventHandler(this.degF_Label_Click);
             // 
             // psia_Label
             // 

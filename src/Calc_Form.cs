@@ -624,39 +624,39 @@ namespace GasMixtureDensityCalcTrial
 
         #region Handlers the designer wired to no job
 
-        private void OutputTab_Click(object sender, EventArgs e)
+        private void InputTab1_Click(object sender, EventArgs e)
         {
         }
 
-        private void InputTab_Click(object sender, EventArgs e)
+        private void InputTab2_Click(object sender, EventArgs e)
         {
         }
 
-        private void label11_Click(object sender, EventArgs e)
+        private void degF_Label_Click(object sender, EventArgs e)
         {
         }
 
-        private void label38_Click(object sender, EventArgs e)
+        private void Vact_Label_Click(object sender, EventArgs e)
         {
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void Vact_TB_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void Q_TB_TextChanged(object sender, EventArgs e)
+        private void T_TB_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void rho_TB_TextChanged(object sender, EventArgs e)
+        private void P_TB_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void QtyVF8_TB_TextChanged(object sender, EventArgs e)
+        private void MF8_TB_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void Verification_Label_TextChanged(object sender, EventArgs e)
+        private void Verify1_Label_TextChanged(object sender, EventArgs e)
         {
         }
 
