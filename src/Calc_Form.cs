@@ -192,7 +192,7 @@ namespace GasMixtureDensityCalcTrial
                 }
             }
             string[] shareColumns = { "MMW", "TPC", "PPC", "MAF" };
-            double[] totals = new double[5];
+            double[] totals = new double[TotalBoxes.Length];
             for (int row = 1; row <= 12; row++)
             {
                 int component = Comp(row).SelectedIndex;
